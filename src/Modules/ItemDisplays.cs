@@ -9,6 +9,8 @@ namespace FemCommandoItemFix.Modules
 	{
         internal static ItemDisplayRuleSet itemDisplayRuleSet;
         internal static List<ItemDisplayRuleSet.KeyAssetRuleGroup> itemDisplayRules;
+        // The display prefabs of the game's own Commando rule set, by the prefab's name.
+        internal static Dictionary<string, GameObject> itemDisplayPrefabs;
 
         internal static void InitializeItemDisplays()
         {
@@ -23,6 +25,31 @@ namespace FemCommandoItemFix.Modules
 			// This changes the shared prefab, so every CommandoBody spawned afterwards uses this
 			// set.
 			body.itemDisplayRuleSet = itemDisplayRuleSet;
+		}
+
+        internal static void PopulateDisplays()
+        {
+			var body = Resources.Load<GameObject>("prefabs/characterbodies/CommandoBody").GetComponentInChildren<CharacterModel>();
+
+			itemDisplayPrefabs = new Dictionary<string, GameObject>();
+			foreach (var group in body.itemDisplayRuleSet.keyAssetRuleGroups)
+			{
+				foreach (var rule in group.displayRuleGroup.rules)
+				{
+					// Limb masks have no prefab.
+					if (rule.followerPrefab != null)
+					{
+						itemDisplayPrefabs[rule.followerPrefab.name] = rule.followerPrefab;
+					}
+				}
+			}
+		}
+
+        // A name that the game's set does not hold gives null, so the rule shows no model.
+        internal static GameObject LoadDisplay(string name)
+        {
+			itemDisplayPrefabs.TryGetValue(name, out var prefab);
+			return prefab;
 		}
     }
 }
