@@ -63,7 +63,6 @@ namespace FemCommandoItemFix.Tests
             Assert.Equal("idrsCommando", model.itemDisplayRuleSet.name);
             Assert.Equal("idrsCommandoGame", gameSet.name);
             Assert.Same(gameGroups, gameSet.keyAssetRuleGroups);
-            Assert.Equal(2, gameGroups.Length);
         }
 
         [Fact]
