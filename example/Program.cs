@@ -1,6 +1,5 @@
 using System;
 using System.Linq;
-using FemCommandoItemFix;
 using RoR2;
 using UnityEngine;
 
