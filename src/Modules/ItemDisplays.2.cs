@@ -327,8 +327,8 @@ namespace FemCommandoItemFix.Modules
                     {
                         new ItemDisplayRule
                         {
-                            // This is the only group here whose last rule has no trailing comma.
-                            // C# array initialisers accept either form.
+                            // This group's last rule has no trailing comma, like those of Hoof,
+                            // LunarSun and Lightning. C# array initialisers accept either form.
                             ruleType = ItemDisplayRuleType.ParentedPrefab,
                             followerPrefab = LoadDisplay("DisplayBleedOnHitAndExplode"),
                             childName = "ThighR",
@@ -1683,8 +1683,9 @@ namespace FemCommandoItemFix.Modules
                     {
                         new ItemDisplayRule
                         {
-                            // This uses the same angles (270, 0.3226, 0) as the other floating
-                            // Base displays, so they share one orientation.
+                            // This uses the same angles (270, 0.3226, 0) as the FocusConvergence,
+                            // Talisman, Blackhole and Meteor displays on Base, so they share one
+                            // orientation.
                             ruleType = ItemDisplayRuleType.ParentedPrefab,
                             followerPrefab = LoadDisplay("DisplayDefenseNucleus"),
                             childName = "Base",
